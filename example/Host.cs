@@ -140,24 +140,23 @@ public class Host
                 GUI.click = new Vector2(F(1), F(2));
                 Frame();
                 GUI.click = null;
-                Frame();
                 break;
             case "type":
                 GUI.typeAt = new Vector2(F(1), F(2));
                 GUI.typed = string.Join(" ", w.Skip(3));
                 Frame();
                 GUI.typeAt = null;
-                Frame();
                 break;
             case "key":
                 Input.keys.Add(w[1] == "escape" ? KeyCode.Escape : Enum.Parse<KeyCode>(w[1]));
                 return "";
             case "frames":
-                for (int i = int.Parse(w[1]); i > 0; i--) Frame();
+                for (int i = int.Parse(w[1]); i > 1; i--) Frame();
                 break;
             default:
                 return "unknown command: " + line + "\n";
         }
+        Frame();  // the frame that shows what the command did
         Input.keys.Clear();
         return Print();
     }

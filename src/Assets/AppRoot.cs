@@ -2487,7 +2487,7 @@ public class AppRoot : MonoBehaviour
         if (sysObj == null) return;
 
         SearchResetSystem();
-        if (category == "M.") {
+        if (category == "M." || category == "S.") {
             MySetActiveRecursively(mGORoot.transform.Find("Skeletal").gameObject, true);
             MySetActiveRecursively(sysObj.gameObject, true);
         } else if( category == "N.") {

@@ -102,7 +102,7 @@ namespace UnityEngine
         static Rect Record(string kind, Rect r, string content)
         {
             Rect a = Place(r);
-            if (Visible(a)) drawn.Add($"{kind} '{content}' {a}" + (color != Color.white ? " " + color : ""));
+            if (Visible(a)) drawn.Add($"{kind} '{content.Replace("\n", "\\n")}' {a}" + (color != Color.white ? " " + color : ""));
             return a;
         }
 

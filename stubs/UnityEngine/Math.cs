@@ -109,10 +109,10 @@ namespace UnityEngine
             extents = (hi - lo) / 2;
         }
 
-        // Distance along the ray to the box, or -1 when the ray misses it.
+        // Distance along the ray to the box, or -1 when the ray misses it or starts inside it.
         internal float Hit(Ray ray)
         {
-            float near = 0, far = float.MaxValue;
+            float near = float.MinValue, far = float.MaxValue;
             float[] o = { ray.origin.x, ray.origin.y, ray.origin.z }, d = { ray.direction.x, ray.direction.y, ray.direction.z };
             float[] lo = { min.x, min.y, min.z }, hi = { max.x, max.y, max.z };
             for (int i = 0; i < 3; i++)
@@ -126,7 +126,7 @@ namespace UnityEngine
                 near = Math.Max(near, Math.Min(t1, t2));
                 far = Math.Min(far, Math.Max(t1, t2));
             }
-            return near <= far ? near : -1;
+            return near >= 0 && near <= far ? near : -1;
         }
     }
 

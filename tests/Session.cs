@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Drives the host as a user would: commands in, printed frames out.
+public class Session
+{
+    public readonly string Dir;
+    public Host Host;
+    public string Frame = "";
+    public string Console = "";
+
+    public Session(string dir = null)
+    {
+        Dir = dir ?? Path.Combine(Path.GetTempPath(), "anatomy-" + Guid.NewGuid().ToString("N"));
+        Host = new Host(Dir);
+    }
+
+    public Session Restart() => new Session(Dir);
+
+    public string Run(params string[] lines)
+    {
+        var output = new StringWriter();
+        var old = System.Console.Out;
+        System.Console.SetOut(output);
+        try
+        {
+            foreach (var line in lines) Frame = Host.Run(line);
+        }
+        finally
+        {
+            System.Console.SetOut(old);
+        }
+        Console = output.ToString();
+        return Frame;
+    }
+
+    public string Open() => Run("press StartBut");
+
+    Match Model(string name) => Regex.Match(Frame, $"  model {Regex.Escape(name)} \\| (.*) \\| (-?\\d+) (-?\\d+)\n");
+
+    public bool Visible(string name) => Model(name).Success;
+    public string Material(string name) => Model(name).Groups[1].Value;
+    public string Point(string name) => Model(name).Groups[2].Value + " " + Model(name).Groups[3].Value;
+    public string Tap(string name) => Run("tap " + Point(name));
+
+    // The rect of the n-th control of that kind showing that text (or "#texture").
+    public float[] Rect(string kind, string text, int n = 0)
+    {
+        var m = Regex.Matches(Frame, $"gui {kind} '{Regex.Escape(text)}' \\[(-?\\d+),(-?\\d+),(\\d+),(\\d+)\\]")[n];
+        return Enumerable.Range(1, 4).Select(i => float.Parse(m.Groups[i].Value)).ToArray();
+    }
+
+    public string Click(string text, int n = 0)
+    {
+        float[] r = Rect("Button", text, n);
+        return Run($"click {r[0] + r[2] / 2} {r[1] + r[3] / 2}");
+    }
+
+    public string Type(string fieldText, string text)
+    {
+        float[] r = Rect("TextField", fieldText);
+        return Run($"type {r[0] + r[2] / 2} {r[1] + r[3] / 2} {text}");
+    }
+
+    public bool Drawn(string kind, string text) => Frame.Contains($"gui {kind} '{text}'");
+    public Vector3 Camera => UnityEngine.Camera.main.transform.position;
+}
