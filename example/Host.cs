@@ -72,7 +72,7 @@ public class Host
         return go.transform;
     }
 
-    // A blank model at a point of the model's own frame, facing the camera while the model is turned as Start leaves it.
+    // A blank model at a point of the model's own frame (x toward its left), seen from the front once Start has turned it.
     public static GameObject Model(Transform parent, string name, float x, float y, float width, float height)
     {
         var go = new GameObject(name);
@@ -80,7 +80,7 @@ public class Host
         go.AddComponent<Collider>();
         go.transform.parent = parent;
         go.transform.localScale = new Vector3(width, height, 0.2f);
-        go.transform.position = new Vector3(-x, y, 0);
+        go.transform.localPosition = new Vector3(-x, y, 0);
         return go;
     }
 

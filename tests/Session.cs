@@ -30,7 +30,11 @@ public class Session
         System.Console.SetOut(output);
         try
         {
-            foreach (var line in lines) Frame = Host.Run(line);
+            foreach (var line in lines)
+            {
+                string frame = Host.Run(line);
+                if (frame != "") Frame = frame;
+            }
         }
         finally
         {
