@@ -72,6 +72,21 @@ public class Session
         return Run($"type {r[0] + r[2] / 2} {r[1] + r[3] / 2} {text}");
     }
 
-    public bool Drawn(string kind, string text) => Frame.Contains($"gui {kind} '{text}'");
+    // Ticks a system in the box of more systems and lets it load.
+    public string Load(string label)
+    {
+        Run("press LayerBut");
+        if (!Drawn("Label", label)) Run("drag 640 100 640 200");
+        if (!Drawn("Label", label)) Run("drag 640 200 640 100");
+        float[] r = Rect("Label", label);
+        return Run($"click 82 {r[1] + 20}", "frames 100");
+    }
+
+    // Places a blank model in a loaded group, as the system's art would hold it.
+    public void Place(string system, string group, string name, float x, float y) =>
+        Host.Model(Host.Root.transform.Find(system).Find(group), name, x, y, 0.4f, 0.4f);
+
+    public bool Drawn(string kind, string text) => Frame.Contains($"gui {kind} '{text.Replace("\n", "\\n")}'");
+    public void Shows(string kind, string text) => Assert.True(Drawn(kind, text), $"{kind} '{text}' not in\n{Frame}");
     public Vector3 Camera => UnityEngine.Camera.main.transform.position;
 }

@@ -17,9 +17,9 @@ public class StartTests
         Assert.Contains("buttons: ExitBut ResetBut ShowBut FadeBut HideBut HelpBut LangBut SearchBut", s.Frame);
 
         s.Run("press InfoBut");
-        Assert.True(s.Drawn("Label", "Please select an object first!"));
+        s.Shows("Label", "Please select an object first!");
         s.Run("press SettingBut");
-        Assert.True(s.Drawn("Label", "ajuste"));
-        Assert.True(s.Drawn("Button", "my view"));
+        s.Shows("Label", "ajuste");
+        s.Shows("Button", "my view");
     }
 }

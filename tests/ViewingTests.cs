@@ -15,7 +15,8 @@ public class ViewingTests
         var s = Viewer();
         s.Tap("Femur L");
         Assert.Equal("HighlightedMat", s.Material("Femur L"));
-        Assert.True(s.Drawn("Button", "Femur L") && s.Drawn("Button", "lower limb") && s.Drawn("Button", "Appendicular"));
+        foreach (var name in new[] { "Femur L", "lower limb", "Appendicular" })
+            Assert.Contains($"gui Button '{name}'", s.Frame);
 
         s.Tap("Femur L");
         Assert.Equal("Mat Femur L", s.Material("Femur L"));
