@@ -60,17 +60,11 @@ public class Session
         return Enumerable.Range(1, 4).Select(i => float.Parse(m.Groups[i].Value)).ToArray();
     }
 
-    public string Click(string text, int n = 0)
-    {
-        float[] r = Rect("Button", text, n);
-        return Run($"click {r[0] + r[2] / 2} {r[1] + r[3] / 2}");
-    }
+    // The middle of the part of the control that is on the screen.
+    string Middle(float[] r) => $"{r[0] + r[2] / 2} {(r[1] + Math.Min(r[1] + r[3], Screen.height)) / 2}";
 
-    public string Type(string fieldText, string text)
-    {
-        float[] r = Rect("TextField", fieldText);
-        return Run($"type {r[0] + r[2] / 2} {r[1] + r[3] / 2} {text}");
-    }
+    public string Click(string text, int n = 0) => Run("click " + Middle(Rect("Button", text, n)));
+    public string Type(string fieldText, string text) => Run($"type {Middle(Rect("TextField", fieldText))} {text}");
 
     // Ticks a system in the box of more systems and lets it load.
     public string Load(string label)
