@@ -124,6 +124,8 @@ public class SearchQuizTests
         s.Tap("Diaphragm");
         s.Click("Done");
         s.Shows("Box", "Correct");
+        while (!s.Drawn("Box", "Quiz 5/11")) s.Click(s.Drawn("Button", "Next") ? "Next" : "Done");
+        s.Shows("Button", "kleiner Brustmuskel");
 
         s.Click("Leave");
         StartQuiz(s, "Muscular", "leg deep", 400);

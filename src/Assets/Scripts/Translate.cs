@@ -425,7 +425,7 @@ public class Translate
             for (i = 0; i < numParts; i++)
             {
                 string val = namesEN[i].ToLower();
-                if (realname == val)
+                if (realname == val || testName.ToLower() == val)
                 {
                     index = i;                    
                     break;
