@@ -11,7 +11,7 @@ using UnityEngine.UI;
 
 public class Host
 {
-    public static readonly string[] ButtonNames = { "ExitBut", "ResetBut", "ShowBut", "FadeBut", "HideBut", "SoundBut", "HelpBut",
+    static readonly string[] ButtonNames = { "ExitBut", "ResetBut", "ShowBut", "FadeBut", "HideBut", "SoundBut", "HelpBut",
         "LangBut", "SearchBut", "LayerBut", "SettingBut", "InfoBut", "QuizBut" };
 
     public AppRoot App;

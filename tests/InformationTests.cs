@@ -3,17 +3,18 @@ using Xunit;
 
 public class InformationTests
 {
-    static Session Viewer()
+    static void LoadAMuscleAndAnOrgan(Session s)
     {
-        var s = new Session();
-        s.Open();
-        return s;
+        s.Load("Muscular System");
+        s.Place("Muscular", "thorax", "Trapezius R", -1.5f, 2f);
+        s.Load("Respiratory System");
+        s.Place("Respiratory", "trachea & bronchi", "trachea", 1.5f, 2f);
     }
 
     [Fact]
     public void InfoBoxShowsTheEnglishDescriptionOfABoneAMuscleAndAnOrgan()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press InfoBut");
         s.Shows("Label", "information is not available!");
 
@@ -21,10 +22,7 @@ public class InformationTests
         s.Shows("Label", "frontal");
         s.Shows("Label", new BoneData().deltails[41]);
 
-        s.Load("Muscular System");
-        s.Place("Muscular", "thorax", "Trapezius R", -1.5f, 2f);
-        s.Load("Respiratory System");
-        s.Place("Respiratory", "trachea & bronchi", "trachea", 1.5f, 2f);
+        LoadAMuscleAndAnOrgan(s);
         s.Run("press InfoBut");
         s.Tap("Trapezius R");
         s.Shows("Label", "trapezius");
@@ -37,7 +35,7 @@ public class InformationTests
     [Fact]
     public void FontButtonsScaleTheTextAndKeepTheSize()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press InfoBut");
         s.Click("#increasefont");
         s.Click("#increasefont");
@@ -48,7 +46,7 @@ public class InformationTests
     [Fact]
     public void FrenchIsKeptAcrossARestartAndNamesABone()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press LangBut");
         s.Click("#unCheckedIcon", 0);
         Assert.Equal(1, PlayerPrefs.GetInt("LANGUAGE", 0));
@@ -65,11 +63,8 @@ public class InformationTests
     [Fact]
     public void SpanishAndGermanNameMusclesAndOrgansOrSayNothingIsKnown()
     {
-        var s = Viewer();
-        s.Load("Muscular System");
-        s.Place("Muscular", "thorax", "Trapezius R", -1.5f, 2f);
-        s.Load("Respiratory System");
-        s.Place("Respiratory", "trachea & bronchi", "trachea", 1.5f, 2f);
+        var s = Session.Viewer();
+        LoadAMuscleAndAnOrgan(s);
         s.Place("Respiratory", "trachea & bronchi", "mystery organ", 3f, 2f);
 
         s.Run("key escape", "frames 1", "press LangBut");
@@ -91,7 +86,7 @@ public class InformationTests
     [Fact]
     public void HelpShowsTheInterfaceTextsInTheChosenLanguage()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press HelpBut");
         s.Shows("Label", "Touch controls");
         s.Run("key escape", "frames 1", "press LangBut");
@@ -104,17 +99,14 @@ public class InformationTests
     [Fact]
     public void SoundSaysTheSelectedName()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press SoundBut");
         Assert.Contains("AudioSource.Play Audio/select object", s.Console);
         s.Tap("Femur L");
         s.Run("press SoundBut");
         Assert.Contains("AudioSource.Play Audio/Bones/femur", s.Console);
 
-        s.Load("Muscular System");
-        s.Place("Muscular", "thorax", "Trapezius R", -1.5f, 2f);
-        s.Load("Respiratory System");
-        s.Place("Respiratory", "trachea & bronchi", "trachea", 1.5f, 2f);
+        LoadAMuscleAndAnOrgan(s);
         s.Run("key escape", "frames 1");
         s.Tap("Trapezius R");
         s.Run("press SoundBut");

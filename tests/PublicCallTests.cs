@@ -5,13 +5,6 @@ using Xunit;
 
 public class PublicCallTests
 {
-    static Session Viewer()
-    {
-        var s = new Session();
-        s.Open();
-        return s;
-    }
-
     static void Near(Vector3 expected, Vector3 actual)
     {
         Assert.Equal(expected.x, actual.x, 3);
@@ -22,7 +15,7 @@ public class PublicCallTests
     [Fact]
     public void UseCountAndRatingAreKeptAndReadAtStart()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Host.App.SaveUserData(7, 1);
         var app = s.Restart().Host.App;
         Assert.Equal(1, app.rateStatus);
@@ -32,7 +25,7 @@ public class PublicCallTests
     [Fact]
     public void LicenceDateIsStoredAndGivenBackOrZero()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         Assert.Equal(0, s.Host.App.LoadLICDate());
         s.Host.App.SaveCurrentDate();
         var saved = DateTime.FromBinary(s.Restart().Host.App.LoadLICDate());
@@ -42,7 +35,7 @@ public class PublicCallTests
     [Fact]
     public void SavedTransformGivesBackRotationAndCamera()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         var t = s.Host.App.mTransform;
         t.SetRotation(10, 20, 30);
         t.SetCameraZoom(2);
@@ -63,7 +56,7 @@ public class PublicCallTests
     [Fact]
     public void CameraCallsMoveTheCameraAndTheModel()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         var t = s.Host.App.mTransform;
         t.SetCameraPosition(1, 2, -6, 7);
         Near(new Vector3(0.55f, 2.22f, -6.15f), s.Camera);
@@ -85,7 +78,7 @@ public class PublicCallTests
     [Fact]
     public void GesturesMoveNothingWhileMovingIsDisabled()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         string start = s.Point("Femur L");
         s.Host.App.mTransform.EnabledMoving = false;
         s.Run("drag 300 650 500 650", "pinch 600 650 680 650 500 650 780 650");

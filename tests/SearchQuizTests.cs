@@ -4,17 +4,10 @@ using Xunit;
 
 public class SearchQuizTests
 {
-    static Session Viewer()
-    {
-        var s = new Session();
-        s.Open();
-        return s;
-    }
-
     [Fact]
     public void SearchListsMatchesFromThreeLettersAndGoesToABone()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press SearchBut");
         s.Shows("TextField", "sem");
         s.Shows("Label", "Semispinalis capitis L");
@@ -35,7 +28,7 @@ public class SearchQuizTests
     [Fact]
     public void SearchLoadsTheSystemOfAStructureOrShowsItAmongItsSystem()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press SearchBut");
         s.Type("sem", "femoral artery");
         s.Shows("Label", "C.");
@@ -43,7 +36,7 @@ public class SearchQuizTests
         s.Run("frames 10");
         Assert.Contains("gui Box '#texture' [50,405,1180,30]", s.Frame);
         s.Run("frames 50");
-        Assert.Equal(5, s.Host.Root.transform.Find("Circulatory").childCount);
+        Assert.Equal(5, s.Host.Root.transform.Find("Circulatory").Cast<Transform>().Count());
 
         s.Load("Muscular System");
         s.Place("Muscular", "thorax", "Trapezius R", -1.5f, 2f);
@@ -69,7 +62,7 @@ public class SearchQuizTests
     [Fact]
     public void SkeletalQuizMarksRightAndWrongAnswersAndScores()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press QuizBut");
         s.Click("START");
         Assert.DoesNotContain("Quiz 1/", s.Frame);
@@ -107,7 +100,7 @@ public class SearchQuizTests
     [Fact]
     public void MuscularQuizAsksTranslatedNamesOfTheRegion()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Load("Muscular System");
         s.Place("Muscular", "thorax", "Diaphragm", 0f, 0.5f);
         s.Place("Muscular", "thorax", "Pectoralis minor L", 1f, 1.5f);

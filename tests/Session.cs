@@ -23,6 +23,14 @@ public class Session
 
     public Session Restart() => new Session(Dir);
 
+    // A new session with the viewer opened from the menu.
+    public static Session Viewer()
+    {
+        var s = new Session();
+        s.Open();
+        return s;
+    }
+
     public string Run(params string[] lines)
     {
         var output = new StringWriter();

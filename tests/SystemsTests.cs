@@ -5,13 +5,6 @@ using Xunit;
 
 public class SystemsTests
 {
-    static Session Viewer()
-    {
-        var s = new Session();
-        s.Open();
-        return s;
-    }
-
     static string[] Groups(Session s, string system, bool activeOnly = true) =>
         s.Host.Root.transform.Find(system).Cast<Transform>()
             .Where(t => !activeOnly || t.gameObject.activeSelf).Select(t => t.gameObject.name).ToArray();
@@ -19,7 +12,7 @@ public class SystemsTests
     [Fact]
     public void TickingLoadsASystemOneGroupEveryTenFramesAndUntickingUnloadsIt()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press LayerBut");
         s.Click("#unCheckedIcon", 0);
         s.Run("frames 15");
@@ -48,7 +41,7 @@ public class SystemsTests
     [Fact]
     public void GenderChoosesTheUrogenitalSetAndReloadsIt()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Load("Urogenital System");
         Assert.Equal(new[] { "penis", "internal genitalia", "urinary" }, Groups(s, "Urogenital"));
 
@@ -63,7 +56,7 @@ public class SystemsTests
     [Fact]
     public void SaveAndLoadAViewAcrossARestart()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Tap("Femur L");
         s.Run("press HideBut");
         s.Tap("Femur R");
@@ -96,7 +89,7 @@ public class SystemsTests
     [Fact]
     public void SaveOrLoadWithoutASlotOrOfAnEmptySlotChangesNothing()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Tap("Femur L");
         s.Run("press HideBut", "press SettingBut");
         s.Click("Save");

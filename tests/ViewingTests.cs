@@ -2,17 +2,10 @@ using Xunit;
 
 public class ViewingTests
 {
-    static Session Viewer()
-    {
-        var s = new Session();
-        s.Open();
-        return s;
-    }
-
     [Fact]
     public void TapSelectsDeselectsMovesAndHidesWithRightControl()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Tap("Femur L");
         Assert.Equal("HighlightedMat", s.Material("Femur L"));
         foreach (var name in new[] { "Femur L", "lower limb", "Appendicular" })
@@ -35,7 +28,7 @@ public class ViewingTests
     [Fact]
     public void GroupButtonsSelectTheParentAndGrandparent()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Tap("Femur L");
         s.Run("press FadeBut");
         s.Tap("Femur L");
@@ -58,7 +51,7 @@ public class ViewingTests
     [Fact]
     public void HideFadeAndShowTheSelection()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Tap("Femur L");
         s.Run("press HideBut");
         Assert.False(s.Visible("Femur L"));
@@ -80,7 +73,7 @@ public class ViewingTests
     [Fact]
     public void HideFadeOrShowWithNothingSelectedChangesNothing()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         string frame = s.Run("frames 1");
         string models = frame.Substring(frame.IndexOf("  model"));
         foreach (var button in new[] { "HideBut", "FadeBut", "ShowBut" })
@@ -90,7 +83,7 @@ public class ViewingTests
     [Fact]
     public void ResetRestoresMaterialsVisibilityRotationAndCamera()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         string start = s.Point("Femur L");
         s.Tap("Femur L");
         s.Run("press HideBut");
@@ -107,7 +100,7 @@ public class ViewingTests
     [Fact]
     public void GesturesRotateZoomAndPanWithoutSelecting()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         string start = s.Point("Femur L");
         s.Run("drag " + start + " 900 136");
         Assert.NotEqual(start, s.Point("Femur L"));
@@ -123,7 +116,7 @@ public class ViewingTests
     [Fact]
     public void ExitGoesBackToTheMenuAndTheMenuOpensTheViewer()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("pinch 600 650 680 650 500 650 780 650", "press ExitBut");
         Assert.Contains("buttons: StartBut\n", s.Frame);
         Assert.False(s.Host.Root.transform.Find("ear").gameObject.activeSelf);
@@ -136,7 +129,7 @@ public class ViewingTests
     [Fact]
     public void EscapeClosesTheBoxUnlessASystemIsLoading()
     {
-        var s = Viewer();
+        var s = Session.Viewer();
         s.Run("press InfoBut", "key escape", "frames 1");
         Assert.DoesNotContain("gui Window", s.Frame);
 

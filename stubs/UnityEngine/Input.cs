@@ -23,7 +23,7 @@ namespace UnityEngine
         public static int touchCount => touches.Count;
         public static Touch GetTouch(int index) => touches[index];
         public static bool GetKey(KeyCode key) => keys.Contains(key);
-        public static bool GetKey(string name) => keys.Contains(name == "escape" ? KeyCode.Escape : name == "right ctrl" ? KeyCode.RightControl : KeyCode.None);
+        public static bool GetKey(string name) => keys.Contains(name == "escape" ? KeyCode.Escape : KeyCode.None);
     }
 
     public static class Screen

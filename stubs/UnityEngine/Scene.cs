@@ -119,7 +119,6 @@ namespace UnityEngine
         public Vector3 localScale = new Vector3(1, 1, 1);
 
         public override Transform transform => this;
-        public int childCount => children.Count;
         public Transform GetChild(int index) => children[index];
         public Transform Find(string n) => children.FirstOrDefault(c => c.gameObject.name == n);
         public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
