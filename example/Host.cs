@@ -1,7 +1,6 @@
 // The host: does Unity's part for the viewer. It builds the minimal scene, starts AppRoot, runs its frames
 // and feeds it the user's taps, clicks and keys, one command a line; after each command it prints the frame.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;

@@ -223,7 +223,7 @@ namespace UnityEngine
 
     public class Collider : Component
     {
-        public Bounds bounds => gameObject.GetComponent<Renderer>()?.bounds ?? new Bounds(transform.position, transform.localScale);
+        public Bounds bounds => new Bounds(transform.position, transform.localScale);
     }
 
     public struct Ray
