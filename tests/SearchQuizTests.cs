@@ -66,6 +66,13 @@ public class SearchQuizTests
         s.Run("press QuizBut");
         s.Click("START");
         Assert.DoesNotContain("Quiz 1/", s.Frame);
+        s.Click("Skeletal");
+        s.Run("drag 640 100 640 200");
+        s.Click("pelvis & lower limb");
+        s.Click("Nervous");
+        s.Click("START");
+        s.Run("frames 100");
+        Assert.DoesNotContain("Quiz 1/", s.Frame);
 
         StartQuiz(s, "Skeletal", "pelvis & lower limb", 100);
         s.Shows("Box", "Quiz 1/25");

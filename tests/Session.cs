@@ -74,14 +74,16 @@ public class Session
     public string Click(string text, int n = 0) => Run("click " + Middle(Rect("Button", text, n)));
     public string Type(string fieldText, string text) => Run($"type {Middle(Rect("TextField", fieldText))} {text}");
 
-    // Ticks a system in the box of more systems and lets it load.
-    public string Load(string label)
+    // Ticks a system in the box of more systems and lets it load, in another box if one is named.
+    public string Load(string label, string box = null)
     {
         Run("press LayerBut");
         if (!Drawn("Label", label)) Run("drag 640 100 640 200");
         if (!Drawn("Label", label)) Run("drag 640 200 640 100");
         float[] r = Rect("Label", label);
-        return Run($"click 82 {r[1] + 20}", "frames 100");
+        Run($"click 82 {r[1] + 20}");
+        if (box != null) Run("frames 5", "press " + box);
+        return Run("frames 100");
     }
 
     // Places a blank model in a loaded group, as the system's art would hold it.

@@ -39,6 +39,25 @@ public class SystemsTests
     }
 
     [Fact]
+    public void ASystemTickedThenLeftForAnotherBoxFinishesLoadingThere()
+    {
+        var s = Session.Viewer();
+        s.Load("Muscular System", "SettingBut");
+        s.Load("Circulatory System", "SettingBut");
+        s.Run("press SearchBut");
+        s.Type("sem", "Femur L");
+        s.Click("go to");
+        s.Run("press ResetBut");
+        s.Load("Digestive System", "SearchBut");
+        Assert.True(s.Visible("Humerus L"));
+        s.Load("Nervous System", "QuizBut");
+        foreach (var system in new[] { "Muscular", "Circulatory", "Digestive", "Nervous" })
+            Assert.NotEmpty(Groups(s, system));
+        Assert.DoesNotContain("gui Box '#texture'", s.Frame);
+        Assert.DoesNotContain("Quiz 1/", s.Frame);
+    }
+
+    [Fact]
     public void GenderChoosesTheUrogenitalSetAndReloadsIt()
     {
         var s = Session.Viewer();

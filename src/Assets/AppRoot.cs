@@ -1157,6 +1157,7 @@ public class AppRoot : MonoBehaviour
                 else LoadMuscleObjects();
 
                 mLoadIndex++;
+                if (mLoadIndex > mMaxIndex * 10 && LoadSystemIDs.Count == 0) mLoadIndex = -1;
                 if (mLoadIndex > mMaxIndex * 10) {
                         LoadSystemIDs.RemoveAt(0);
                         if( LoadSystemIDs.Count == 0) {
@@ -1178,7 +1179,7 @@ public class AppRoot : MonoBehaviour
 
                 mLoadIndex++;
                 if (mLoadIndex > mMaxIndex * 10) {
-                    if (GenedrSwapped) {
+                    if (GenedrSwapped || LoadSystemIDs.Count == 0) {
                         mLoadIndex = -1;
                         GenedrSwapped = false;
                     } else {
@@ -1292,7 +1293,7 @@ public class AppRoot : MonoBehaviour
                 mLoadIndex++;
                 if (mLoadIndex > mMaxIndex * 10) {
                     mLoadIndex = -1;
-                    SetSearchObject(searchResults[SearchSelectedID], searchType[SearchSelectedID]);
+                    if (SearchSelectedID >= 0) SetSearchObject(searchResults[SearchSelectedID], searchType[SearchSelectedID]);
                 }
             }
             if (mLoadIndex >= 0 && whichSystem > 1)
@@ -1307,7 +1308,7 @@ public class AppRoot : MonoBehaviour
                 mLoadIndex++;
                 if (mLoadIndex > mMaxIndex * 10) {
                     mLoadIndex = -1;
-                    SetSearchObject(searchResults[SearchSelectedID], searchType[SearchSelectedID]);
+                    if (SearchSelectedID >= 0) SetSearchObject(searchResults[SearchSelectedID], searchType[SearchSelectedID]);
                 }
             }
         }
@@ -1367,6 +1368,7 @@ public class AppRoot : MonoBehaviour
                 else GUI.color = Color.gray;
                 if (GUI.Button(new Rect(10, mainind + width1 + 60 + (55 + width1) * i, 190 + width1 * 4, 50 + width1), strSys[i], buttonstyle))
                 {
+                    if (QuizSystemID != i) QuizRegionID = -1;
                     QuizSystemID = i;
                 }
             }
@@ -1425,7 +1427,7 @@ public class AppRoot : MonoBehaviour
                 mLoadIndex++;
                 if (mLoadIndex > mMaxIndex * 10) {
                     mLoadIndex = -1;
-                    StartQuiz(strSys[QuizSystemID]);
+                    if (QuizSystemID >= 0 && QuizRegionID >= 0) StartQuiz(strSys[QuizSystemID]);
                 }
             }
             if (mLoadIndex >= 0 && whichSystem > 1)
@@ -1440,7 +1442,7 @@ public class AppRoot : MonoBehaviour
                 mLoadIndex++;
                 if (mLoadIndex > mMaxIndex * 10) {
                     mLoadIndex = -1;
-                    StartQuiz(strSys[QuizSystemID]);
+                    if (QuizSystemID >= 0 && QuizRegionID >= 0) StartQuiz(strSys[QuizSystemID]);
                 }
             }
         }
@@ -1660,7 +1662,8 @@ public class AppRoot : MonoBehaviour
             }
         }
 
-        AudioSource audio = gameObject.AddComponent<AudioSource>();
+        AudioSource audio = gameObject.GetComponent<AudioSource>();
+        if (audio == null) audio = gameObject.AddComponent<AudioSource>();
         audio.playOnAwake = false;
         audio.clip = (AudioClip)Resources.Load(soundpath);
         audio.volume = 1f;
@@ -1670,6 +1673,7 @@ public class AppRoot : MonoBehaviour
     {
         mShowBox = true;
         mInfoMode = 1;
+        SearchSelectedID = -1;
     }
     private void QuizSelection()
     {

@@ -425,7 +425,7 @@ public class Translate
             for (i = 0; i < numParts; i++)
             {
                 string val = namesEN[i].ToLower();
-                if (realname == val || testName.ToLower() == val)
+                if (realname == val)
                 {
                     index = i;                    
                     break;
@@ -540,7 +540,7 @@ public class Translate
         // Check visible object's name ends with right or left
         numParts = testName.Length;
         cEnd = testName[testName.Length - 1];
-        if (cEnd == 'l' || cEnd == 'r')
+        if ((cEnd == 'l' || cEnd == 'r') && !char.IsLetter(testName[testName.Length - 2]))
         {
             realname = testName.Substring(0, testName.Length - 2);
         }
