@@ -20,16 +20,16 @@ public class InformationTests
 
         s.Tap("Frontal");
         s.Shows("Label", "frontal");
-        s.Shows("Label", new BoneData().deltails[41]);
+        s.Shows("Label", new BoneData().details[41]);
 
         LoadAMuscleAndAnOrgan(s);
         s.Run("press InfoBut");
         s.Tap("Trapezius R");
         s.Shows("Label", "trapezius");
-        s.Shows("Label", new MuscleData().deltails[158]);
+        s.Shows("Label", new MuscleData().details[158]);
         s.Tap("trachea");
         s.Shows("Label", "trachea");
-        s.Shows("Label", new OrganData().deltails[0]);
+        s.Shows("Label", new OrganData().details[0]);
     }
 
     [Fact]

@@ -155,7 +155,7 @@ public class AppRoot : MonoBehaviour
 
     public List<int> LoadSystemIDs;
 
-    private bool GenedrSwapped = false;
+    private bool GenderSwapped = false;
 
     private bool QuizMode = false;
     private bool QuizStep = false;
@@ -267,7 +267,7 @@ public class AppRoot : MonoBehaviour
         TransMatArr = new List<Material>();
         LoadSystemIDs = new List<int>();
 
-        GenedrSwapped = false;
+        GenderSwapped = false;
 
         FileNameText = string.Empty;
 
@@ -994,7 +994,7 @@ public class AppRoot : MonoBehaviour
                         mMaxIndex = urofpfilenames.Length;
                 }
                 else {
-                    GenedrSwapped = false;
+                    GenderSwapped = false;
                     ClearTransObj("Urogenital");
                     UnLoadObjects();
                 }
@@ -1063,7 +1063,7 @@ public class AppRoot : MonoBehaviour
 		width1 = 0;
 		mlabelstyle.fontSize = 25;
 	    }
-            GUI.Label(new Rect(50, mainind, 200, 30 + width1), langinfo.gendergnames[mLang], mlabelstyle);
+            GUI.Label(new Rect(50, mainind, 200, 30 + width1), langinfo.gendernames[mLang], mlabelstyle);
 
             if (!mGender) { icon = mUnCheckedIcon; } else { icon = mCheckedIcon; }
             GUI.Label(new Rect(110+width1, mainind+40+width1, 300, 45), langinfo.malenames[mLang], mainlabelstyle);
@@ -1074,7 +1074,7 @@ public class AppRoot : MonoBehaviour
                 mGender = true;
                 if (mUroSystemLoad)
                 {
-                    GenedrSwapped = true;
+                    GenderSwapped = true;
                     ClearTransObj("Urogenital");
                     UnLoadObjects();
 
@@ -1092,7 +1092,7 @@ public class AppRoot : MonoBehaviour
                 mGender = false;
                 if (mUroSystemLoad)
                 {
-                    GenedrSwapped = true;
+                    GenderSwapped = true;
                     ClearTransObj("Urogenital");
                     UnLoadObjects();
 
@@ -1179,9 +1179,9 @@ public class AppRoot : MonoBehaviour
 
                 mLoadIndex++;
                 if (mLoadIndex > mMaxIndex * 10) {
-                    if (GenedrSwapped || LoadSystemIDs.Count == 0) {
+                    if (GenderSwapped || LoadSystemIDs.Count == 0) {
                         mLoadIndex = -1;
-                        GenedrSwapped = false;
+                        GenderSwapped = false;
                     } else {
                         LoadSystemIDs.RemoveAt(0);
                         if( LoadSystemIDs.Count == 0) {
@@ -1515,7 +1515,7 @@ public class AppRoot : MonoBehaviour
             GUI.Box(new Rect(10, 45, 150, 360), mHelpTouchIcon, "label");
             GUI.Label(new Rect(180, 45+10, Screen.width - 200, 45), langinfo.selectnames[mLang], labelstyle);
             GUI.Label(new Rect(180, 125+10, Screen.width - 200, 45), langinfo.rotatenames[mLang], labelstyle);
-            GUI.Label(new Rect(180, 205+10, Screen.width - 200, 45), langinfo.zoomames[mLang], labelstyle);
+            GUI.Label(new Rect(180, 205+10, Screen.width - 200, 45), langinfo.zoomnames[mLang], labelstyle);
             GUI.Label(new Rect(180, 285+10, Screen.width - 200, 45), langinfo.pannames[mLang], labelstyle);
 
             GUI.Label(new Rect(10, 345, infowidth, width), langinfo.sidenames[mLang], buttonstyle);
@@ -2569,7 +2569,7 @@ public class AppRoot : MonoBehaviour
         }
     }
 
-    private bool SetSystemQuiz(string sytemName) {
+    private bool SetSystemQuiz(string systemName) {
         bool bLoad = false;
         if (mMuscleSystemLoad) {
             whichSystem = 1;
@@ -2607,24 +2607,24 @@ public class AppRoot : MonoBehaviour
             mUroSystemLoad = false;
         }
 
-	if( sytemName == "Skeletal") { 
+	if( systemName == "Skeletal") { 
 	    return false;
 	}
-	if( sytemName == "Muscular") {
+	if( systemName == "Muscular") {
                 mMuscleSystemLoad = true;
                 mLoadIndex = 0;
                 mMaxIndex = musclefilenames.Length;
                 whichSystem =1;
 		bLoad = true;
 	} 
-	if( sytemName == "Circulatory") {
+	if( systemName == "Circulatory") {
                 mCirSystemLoad = true;
                 mLoadIndex = 0;
                 mMaxIndex = circufilenames.Length;
                 whichSystem =2;
 		bLoad = true;
 	} 
-	if( sytemName == "Nervous") {
+	if( systemName == "Nervous") {
                 mNevSystemLoad = true;
                 mLoadIndex = 0;
                 mMaxIndex = nervousfilenames.Length;
@@ -2634,7 +2634,7 @@ public class AppRoot : MonoBehaviour
         return bLoad;
     }
 
-    private void StartQuiz(string sytemName) {
+    private void StartQuiz(string systemName) {
         string tmpstr;
         string[] tmpJArr = null;
         string[] hideObjarr = null;
@@ -2648,7 +2648,7 @@ public class AppRoot : MonoBehaviour
 
         ResetObject();
 
-        if (sytemName == "Skeletal") {
+        if (systemName == "Skeletal") {
             tmpstr = quizinfo.skeletalData[QuizRegionID];
             tmpJArr = tmpstr.Split(',');
             tmpstr = quizinfo.skeletalHideObj[QuizRegionID];
@@ -2660,7 +2660,7 @@ public class AppRoot : MonoBehaviour
                 QuizNames = tmpstr.Split(',');
             }
         }
-        if (sytemName == "Muscular") {
+        if (systemName == "Muscular") {
             tmpstr = quizinfo.muscularData[QuizRegionID];
             tmpJArr = tmpstr.Split(',');
             tmpstr = quizinfo.muscularHideObj[QuizRegionID];
@@ -2672,7 +2672,7 @@ public class AppRoot : MonoBehaviour
                 QuizNames = tmpstr.Split(',');
             }
         }
-        if (sytemName == "Circulatory") {
+        if (systemName == "Circulatory") {
             tmpstr = quizinfo.CirculatoryData[QuizRegionID];
             tmpJArr = tmpstr.Split(',');
             tmpstr = quizinfo.CirculatoryHideObj[QuizRegionID];
@@ -2692,7 +2692,7 @@ public class AppRoot : MonoBehaviour
                 QuizNames = tmpstr.Split(',');
             }
         }
-        if (sytemName == "Nervous") {
+        if (systemName == "Nervous") {
             tmpstr = quizinfo.NervousData[QuizRegionID];
             tmpJArr = tmpstr.Split(',');
             tmpstr = quizinfo.NervousHideObj[QuizRegionID];
@@ -2710,7 +2710,7 @@ public class AppRoot : MonoBehaviour
             }
         }
 
-        sysObj = mGORoot.transform.Find(sytemName).gameObject;
+        sysObj = mGORoot.transform.Find(systemName).gameObject;
 
         Transform[] transforms = sysObj.GetComponentsInChildren<Transform>();
         foreach (Transform child in transforms) {
@@ -3044,7 +3044,7 @@ public class AppRoot : MonoBehaviour
             if (j >= 0)
             {
                 mBoxTitle = boneinfo.names[j];
-                mdetail = boneinfo.deltails[j];
+                mdetail = boneinfo.details[j];
                 return;
             }
             else
@@ -3061,7 +3061,7 @@ public class AppRoot : MonoBehaviour
                 if (j >= 0)
                 {
                     mBoxTitle = boneinfo.names[j];
-                    mdetail = boneinfo.deltails[j];
+                    mdetail = boneinfo.details[j];
                     return;
                 }
             }
@@ -3085,7 +3085,7 @@ public class AppRoot : MonoBehaviour
             if (j >= 0)
             {
                 mBoxTitle = muscleinfo.names[j];
-                mdetail = muscleinfo.deltails[j];
+                mdetail = muscleinfo.details[j];
                 return;
             }
         }
@@ -3104,7 +3104,7 @@ public class AppRoot : MonoBehaviour
             if (j >= 0)
             {
                 mBoxTitle = organinfo.names[j];
-                mdetail = organinfo.deltails[j];
+                mdetail = organinfo.details[j];
                 return;
             }
             else
@@ -3137,7 +3137,7 @@ public class AppRoot : MonoBehaviour
                 if (j >= 0)
                 {
                     mBoxTitle = organinfo.names[j];
-                    mdetail = organinfo.deltails[j];
+                    mdetail = organinfo.details[j];
                     return;
                 }
                 else
@@ -3154,7 +3154,7 @@ public class AppRoot : MonoBehaviour
                     if (j >= 0)
                     {
                         mBoxTitle = organinfo.names[j];
-                        mdetail = organinfo.deltails[j];
+                        mdetail = organinfo.details[j];
                         return;
                     }
                 }

@@ -5,7 +5,7 @@ public class LangData {
 	public string[] touchnames = new string[]{ "Touch controls", "Commandes tactiles", "controles táctiles", "Touch-Steuerung"};
 	public string[] selectnames = new string[]{ "Select object", "objet sélect", "seleccione objeto", "objekt wählen"};
 	public string[] rotatenames = new string[]{ "Rotate models", "pivoter des modèles", "rotar modelos", "rotieren Modelle"};
-	public string[] zoomames = new string[]{ "Zoom in or out", "Zoom avant ou arrière", "Acercar o alejar", "Vergrößern oder Verkleinern"};
+	public string[] zoomnames = new string[]{ "Zoom in or out", "Zoom avant ou arrière", "Acercar o alejar", "Vergrößern oder Verkleinern"};
 	public string[] pannames = new string[]{ "Pan left or right", "Pan gauche ou à droite", "traslado izquierda o derecho", "Übertragungs links oder rechts"};
 	public string[] sidenames = new string[]{ "Side buttons", "Boutons latéraux", "botones laterales", "Seitentasten"};
 	public string[] resetnames = new string[]{ "Restore view to initial state", "Restaurer vue de l'état initial", "Restaurar vistas a estado inicial", "zum Ausgangszustand zurückzusetzen"};
@@ -31,7 +31,7 @@ public class LangData {
 	public string[] ressysnames = new string[]{ "Respiratory System", "système respiratoire", "sistema respiratorio", "Atmungssystem"};
 	public string[] urosysnames = new string[]{ "Urogenital System", "système urogénital", "sistema urogenital", "Urogenitalsystem"};
 	public string[] settingnames = new string[]{ "Setting", "cadre", "ajuste", "Einstellung"};
-	public string[] gendergnames = new string[]{ "Gender", "sexe", "sexo", "Geschlecht"};
+	public string[] gendernames = new string[]{ "Gender", "sexe", "sexo", "Geschlecht"};
 	public string[] malenames = new string[]{ "Male", "mâle", "masculino", "männlich"};
 	public string[] femalenames = new string[]{ "Female", "femelle", "femenino", "weiblich"};
 	public string[] savenames = new string[]{ "Save", "sauver", "guardar", "speichern"};

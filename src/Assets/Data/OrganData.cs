@@ -419,7 +419,7 @@ public class OrganData
         "vitreous body"
     };
 
-    public string[] deltails = {
+    public string[] details = {
         "The trachea is an organ of the respiratory system, cartilaginous and membranous, that runs from the larynx to the bronchi. Its function is to provide an open path for the air inhaled into and exhaled from the lungs.",
         "Short description\nSection of the right lung separated from the middle lobe by a horizontal fissure and from the inferior lobe by an oblique fissure.",
         "Short description\nSection of the right lung separated from the superior lobe by a horizontal fissure and from the inferior lobe by an oblique fissure.",

@@ -119,7 +119,7 @@ public class BoneData
         "anterior cruciate ligament"
     };
 
-    public string[] deltails = {
+    public string[] details = {
         "Short description\nBony part of the neck forming the upper end of the spinal column.",
         "Short description\nBony part supporting the ribs, located between the cervical and lumbar vertebrae.",
         "Short description\nBony part larger than the other vertebrae, located between the thoracic vertebrae and the sacrum; it supports a major part of the weight of the body.",
