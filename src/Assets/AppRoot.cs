@@ -706,7 +706,7 @@ public class AppRoot : MonoBehaviour
                         QuizBoxInfo = false;
                     }
                     else {
-                        float ratio = (float)QuizCorrCount / (float)QuizNum;
+                        float ratio = (float)QuizCorrCount / QuizNum;
                         if( ratio > 0.8) {
                             QuizFinalString = "<color=#00ff00ff>"+langinfo.welldonenames[mLang]
                                 +"</color>"+langinfo.youscorenames[mLang]+ QuizCorrCount +
@@ -2805,21 +2805,20 @@ public class AppRoot : MonoBehaviour
         Camera cam = Camera.main;
         Vector3 screenPos1 = cam.WorldToScreenPoint(new Vector3(maxBounds.min.x, maxBounds.min.y, 0));
 
-        Camera cam1 = Camera.main;
-        Vector3 screenPos2 = cam1.WorldToScreenPoint(new Vector3(maxBounds.max.x, maxBounds.max.y, 0));
+        Vector3 screenPos2 = cam.WorldToScreenPoint(new Vector3(maxBounds.max.x, maxBounds.max.y, 0));
 
         float dify = Mathf.Abs(screenPos2.y - screenPos1.y);
         float diffx = Mathf.Abs(screenPos2.x - screenPos1.x);
 
-        float scrZ1 = (float)(((float)Screen.width) / diffx);
-        scrZ1 = scrZ1 / (float)1.2;
+        float scrZ1 = Screen.width / diffx;
+        scrZ1 = scrZ1 / 1.2f;
 
-        float scrZ2 = (float)(((float)Screen.height) / dify);
-        scrZ2 = scrZ2 / (float)1.2;
+        float scrZ2 = Screen.height / dify;
+        scrZ2 = scrZ2 / 1.2f;
 
         float newZoom = Mathf.Min(scrZ1, scrZ2);
         Vector3 newposition = maxBounds.center;
-        newposition.z = (float)-5.0f/(float)newZoom;
+        newposition.z = -5.0f / newZoom;
 
         mTransform.ResetAll();
         mTransform.SetQuizCamera(newposition);
@@ -2934,11 +2933,9 @@ public class AppRoot : MonoBehaviour
 
     private string getRealString(string testName)
     {
-        int nlen;
         char lastChar;
         string realName = string.Empty;
 
-        nlen = testName.Length;
         lastChar = testName[testName.Length - 1];
         if (lastChar == 'L' || lastChar == 'R')
         {

@@ -533,12 +533,10 @@ public class Translate
     // For convert from Femur l to Femur, Leg.r to Leg
     string getRealString(string testName)
     {
-        int numParts;
         char cEnd;
         string realname = string.Empty;
 
         // Check visible object's name ends with right or left
-        numParts = testName.Length;
         cEnd = testName[testName.Length - 1];
         if ((cEnd == 'l' || cEnd == 'r') && !char.IsLetter(testName[testName.Length - 2]))
         {
