@@ -2636,7 +2636,7 @@ public class AppRoot : MonoBehaviour
 
     private void StartQuiz(string systemName) {
         string tmpstr;
-        string[] tmpJArr = null;
+        string[] regionGroups = null;
         string[] hideObjarr = null;
         GameObject sysObj = null;
         GameObject skeletalObj=null;
@@ -2650,7 +2650,7 @@ public class AppRoot : MonoBehaviour
 
         if (systemName == "Skeletal") {
             tmpstr = quizinfo.skeletalData[QuizRegionID];
-            tmpJArr = tmpstr.Split(',');
+            regionGroups = tmpstr.Split(',');
             tmpstr = quizinfo.skeletalHideObj[QuizRegionID];
             if (tmpstr != "NONE") {
                 hideObjarr = tmpstr.Split(',');
@@ -2662,7 +2662,7 @@ public class AppRoot : MonoBehaviour
         }
         if (systemName == "Muscular") {
             tmpstr = quizinfo.muscularData[QuizRegionID];
-            tmpJArr = tmpstr.Split(',');
+            regionGroups = tmpstr.Split(',');
             tmpstr = quizinfo.muscularHideObj[QuizRegionID];
             if (tmpstr != "NONE") {
                 hideObjarr = tmpstr.Split(',');
@@ -2674,7 +2674,7 @@ public class AppRoot : MonoBehaviour
         }
         if (systemName == "Circulatory") {
             tmpstr = quizinfo.CirculatoryData[QuizRegionID];
-            tmpJArr = tmpstr.Split(',');
+            regionGroups = tmpstr.Split(',');
             tmpstr = quizinfo.CirculatoryHideObj[QuizRegionID];
             if (tmpstr != "NONE") {
                 hideObjarr = tmpstr.Split(',');
@@ -2694,7 +2694,7 @@ public class AppRoot : MonoBehaviour
         }
         if (systemName == "Nervous") {
             tmpstr = quizinfo.NervousData[QuizRegionID];
-            tmpJArr = tmpstr.Split(',');
+            regionGroups = tmpstr.Split(',');
             tmpstr = quizinfo.NervousHideObj[QuizRegionID];
             if (tmpstr != "NONE") {
                 hideObjarr = tmpstr.Split(',');
@@ -2715,10 +2715,10 @@ public class AppRoot : MonoBehaviour
         Transform[] transforms = sysObj.GetComponentsInChildren<Transform>();
         foreach (Transform child in transforms) {
             if (child.gameObject.GetComponent<Renderer>() == null) {
-                num = tmpJArr.Length;
+                num = regionGroups.Length;
                 isThere = false;
                 for (i = 0; i < num; i++) {
-                    if (child.gameObject.name == tmpJArr[i]) {
+                    if (child.gameObject.name == regionGroups[i]) {
                         isThere = true;
                         break;
                     }
@@ -3797,14 +3797,14 @@ public class AppRoot : MonoBehaviour
 
     private string CheckSoundName()
     {
-        string charRet = "None";
+        string soundName = "None";
         int i, j;
         GameObject childObj;
         GameObject parentObj;
         string realName;
         int numArr;
 
-        if (mSelectedObject == null) return charRet;
+        if (mSelectedObject == null) return soundName;
 
         string testName =  mSelectedObject.name;
         childObj = mSelectedObject;
@@ -3877,8 +3877,8 @@ public class AppRoot : MonoBehaviour
             }
             if (j >= 0)
             {
-                charRet = realName;
-                return charRet;
+                soundName = realName;
+                return soundName;
             }
             else
             {
@@ -3893,8 +3893,8 @@ public class AppRoot : MonoBehaviour
                 }
                 if (j >= 0)
                 {
-                    charRet = tmpArr[j].ToLower();
-                    return charRet;
+                    soundName = tmpArr[j].ToLower();
+                    return soundName;
                 }
             }
         } else if (mCurSysID == 1) { // muscle
@@ -3913,8 +3913,8 @@ public class AppRoot : MonoBehaviour
             }
             if (j >= 0)
             {
-                charRet = realName;
-                return charRet;
+                soundName = realName;
+                return soundName;
             } 
         } else if (mCurSysID > 1) {  // organs
             tmpArr = organinfo.names;
@@ -3932,8 +3932,8 @@ public class AppRoot : MonoBehaviour
             }
             if (j >= 0)
             {
-                charRet = realName;
-                return charRet;
+                soundName = realName;
+                return soundName;
             }
             else
             {
@@ -3949,8 +3949,8 @@ public class AppRoot : MonoBehaviour
                 }
                 if (j >= 0)
                 {
-                    charRet = realName;
-                    return charRet;
+                    soundName = realName;
+                    return soundName;
                 }
                 else
                 {
@@ -3965,17 +3965,17 @@ public class AppRoot : MonoBehaviour
                     }
                     if (j >= 0)
                     {
-                        charRet = tmpArr[j].ToLower();
-                        return charRet;
+                        soundName = tmpArr[j].ToLower();
+                        return soundName;
                     }
                 }
             }
 
         } else {
-            return charRet;
+            return soundName;
         }
 
-        return charRet;
+        return soundName;
     }
 
 }
